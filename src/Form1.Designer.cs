@@ -1185,7 +1185,15 @@ namespace BravaTo
 			get { return _LaunchGWFreaksToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
-			set { _LaunchGWFreaksToolStripMenuItem = value; }
+			set {
+				if (_LaunchGWFreaksToolStripMenuItem != null) {
+					_LaunchGWFreaksToolStripMenuItem.Click -= LaunchGWFreaksToolStripMenuItem_Click;
+				}
+				_LaunchGWFreaksToolStripMenuItem = value;
+				if (_LaunchGWFreaksToolStripMenuItem != null) {
+					_LaunchGWFreaksToolStripMenuItem.Click += LaunchGWFreaksToolStripMenuItem_Click;
+				}
+			}
 		}
 		private ToolStripMenuItem _LaunchGWFreaksToolStripMenuItem;
 		internal virtual ToolStripMenuItem ToolStripMenuItem1 {
@@ -2092,6 +2100,11 @@ namespace BravaTo
 					Interaction.Shell(gamepath, AppWinStyle.MinimizedFocus, false, -1);
 				}
 			}
+		}
+
+		private void LaunchGWFreaksToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+		{
+			Interaction.Shell("C:\\Program Files\\GWFreaks\\GWFreaks.exe", AppWinStyle.MinimizedFocus, false, -1);
 		}
 
 		private void ToolStripMenuItem2_Click(System.Object sender, System.EventArgs e)

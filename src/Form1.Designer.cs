@@ -1997,13 +1997,14 @@ namespace BravaTo
 		{
 			StreamReader Reader = default(StreamReader);
 			HttpWebRequest WReq = (HttpWebRequest)WebRequest.Create(URL);
-			HttpWebResponse WResp = (HttpWebResponse)WReq.GetResponse();
-			Reader = new StreamReader(WResp.GetResponseStream());
-			string Result = Reader.ReadToEnd();
-			Reader.Close();
-			WResp.Close();
-			WReq = null;
-			return Result;
+			using (HttpWebResponse WResp = (HttpWebResponse)WReq.GetResponse()) {
+				Reader = new StreamReader(WResp.GetResponseStream());
+				string Result = Reader.ReadToEnd();
+				Reader.Close();
+				WResp.Close();
+				WReq = null;
+				return Result;
+			}
 
 		}
 		private void Form1_Load(System.Object sender, System.EventArgs e)
@@ -2050,18 +2051,22 @@ namespace BravaTo
 		{
 			this.gmversion = 1.6m;
 
-			if (Convert.ToDouble(this.gmversion) == Conversions.ToDouble(GetWebPage("http://updates.guildsite.example/gmupdate.txt"))) {
-				MessageBox.Show("You have the latest version of the KoE guild manager", " ", MessageBoxButtons.OK);
-			} else {
-				DialogResult confirmupdate = MessageBox.Show("An update is availible. Would you like to download it?", "New Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-
-				if (confirmupdate == System.Windows.Forms.DialogResult.Yes) {
-					string src = "http://updates.guildsite.example/gm.zip";
-					Process.Start(src);
-
+			try {
+				if (Convert.ToDouble(this.gmversion) == Conversions.ToDouble(GetWebPage("http://updates.guildsite.example/gmupdate.txt"))) {
+					MessageBox.Show("You have the latest version of the KoE guild manager", " ", MessageBoxButtons.OK);
 				} else {
-					MessageBox.Show("Fine, be that way...   >_<", "Yeah, ok.", MessageBoxButtons.OK);
+					DialogResult confirmupdate = MessageBox.Show("An update is availible. Would you like to download it?", "New Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+					if (confirmupdate == System.Windows.Forms.DialogResult.Yes) {
+						string src = "http://updates.guildsite.example/gm.zip";
+						Process.Start(src);
+
+					} else {
+						MessageBox.Show("Fine, be that way...   >_<", "Yeah, ok.", MessageBoxButtons.OK);
+					}
 				}
+			} catch (Exception ex) when (ex is WebException || ex is InvalidCastException) {
+				MessageBox.Show("Could not check for updates: " + ex.Message, "Update Check Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

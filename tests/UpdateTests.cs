@@ -79,5 +79,29 @@ namespace BravaTo.Tests
 			Assert.Equal(new[] { "An update is availible. Would you like to download it?", "Fine, be that way...   >_<" }, seen.GetRange(0, 2));
 			main.Close();
 		}
+
+		[Fact]
+		public void CheckForUpdatesReportsAnAnswerThatIsNoVersionAndAnUnreachableServer()
+		{
+			Ui.NewWorkFolder();
+			Form1 main = Ui.StartForm1();
+			List<string> seen = Serve("<html>Not Found</html>", () => Ui.AnswerMessageBoxes(main.Button7.PerformClick));
+			Assert.StartsWith("Could not check for updates: ", seen[0]);
+			Assert.Equal(2, seen.Count); //that one box, then the request
+
+			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			closed.Stop();
+			IWebProxy before = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/");
+			try {
+				seen = Ui.AnswerMessageBoxes(main.Button7.PerformClick);
+			} finally {
+				WebRequest.DefaultWebProxy = before;
+			}
+			Assert.Single(seen);
+			Assert.StartsWith("Could not check for updates: ", seen[0]);
+			main.Close();
+		}
 	}
 }

@@ -54,9 +54,9 @@ namespace BravaTo
 			this.GuildWarsGuruToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.GWOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.GuildWarsOfficialWebsiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.LaunchTeamspeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.LaunchApplicationsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.LaunchGuildWarsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.TaunchTeamspeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.LaunchTeamspeakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.LaunchGWFreaksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.Button5 = new System.Windows.Forms.Button();
 			this.Button2 = new System.Windows.Forms.Button();
@@ -184,7 +184,7 @@ namespace BravaTo
 			this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.DownloadsToolStripMenuItem,
 				this.OtherLinksToolStripMenuItem,
-				this.LaunchTeamspeakToolStripMenuItem,
+				this.LaunchApplicationsToolStripMenuItem,
 				this.ToolStripMenuItem1,
 				this.ToolStripMenuItem2,
 				this.ToolStripMenuItem3,
@@ -343,16 +343,16 @@ namespace BravaTo
 			this.GuildWarsOfficialWebsiteToolStripMenuItem.Size = new System.Drawing.Size(217, 22);
 			this.GuildWarsOfficialWebsiteToolStripMenuItem.Text = "Guild Wars Official  Website";
 			//
-			//LaunchTeamspeakToolStripMenuItem
+			//LaunchApplicationsToolStripMenuItem
 			//
-			this.LaunchTeamspeakToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.LaunchApplicationsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.LaunchGuildWarsToolStripMenuItem,
-				this.TaunchTeamspeakToolStripMenuItem,
+				this.LaunchTeamspeakToolStripMenuItem,
 				this.LaunchGWFreaksToolStripMenuItem
 			});
-			this.LaunchTeamspeakToolStripMenuItem.Name = "LaunchTeamspeakToolStripMenuItem";
-			this.LaunchTeamspeakToolStripMenuItem.Size = new System.Drawing.Size(113, 20);
-			this.LaunchTeamspeakToolStripMenuItem.Text = "Launch Applications";
+			this.LaunchApplicationsToolStripMenuItem.Name = "LaunchApplicationsToolStripMenuItem";
+			this.LaunchApplicationsToolStripMenuItem.Size = new System.Drawing.Size(113, 20);
+			this.LaunchApplicationsToolStripMenuItem.Text = "Launch Applications";
 			//
 			//LaunchGuildWarsToolStripMenuItem
 			//
@@ -360,13 +360,13 @@ namespace BravaTo
 			this.LaunchGuildWarsToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
 			this.LaunchGuildWarsToolStripMenuItem.Text = "Launch Guild Wars";
 			//
-			//TaunchTeamspeakToolStripMenuItem
+			//LaunchTeamspeakToolStripMenuItem
 			//
-			this.TaunchTeamspeakToolStripMenuItem.Enabled = false;
-			this.TaunchTeamspeakToolStripMenuItem.Name = "TaunchTeamspeakToolStripMenuItem";
-			this.TaunchTeamspeakToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
-			this.TaunchTeamspeakToolStripMenuItem.Text = "Launch Teamspeak";
-			this.TaunchTeamspeakToolStripMenuItem.Visible = false;
+			this.LaunchTeamspeakToolStripMenuItem.Enabled = false;
+			this.LaunchTeamspeakToolStripMenuItem.Name = "LaunchTeamspeakToolStripMenuItem";
+			this.LaunchTeamspeakToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
+			this.LaunchTeamspeakToolStripMenuItem.Text = "Launch Teamspeak";
+			this.LaunchTeamspeakToolStripMenuItem.Visible = false;
 			//
 			//LaunchGWFreaksToolStripMenuItem
 			//
@@ -1076,14 +1076,14 @@ namespace BravaTo
 			}
 		}
 		private ToolStripMenuItem _GWFreaksToolStripMenuItem;
-		internal virtual ToolStripMenuItem LaunchTeamspeakToolStripMenuItem {
+		internal virtual ToolStripMenuItem LaunchApplicationsToolStripMenuItem {
 			[DebuggerNonUserCode()]
-			get { return _LaunchTeamspeakToolStripMenuItem; }
+			get { return _LaunchApplicationsToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
-			set { _LaunchTeamspeakToolStripMenuItem = value; }
+			set { _LaunchApplicationsToolStripMenuItem = value; }
 		}
-		private ToolStripMenuItem _LaunchTeamspeakToolStripMenuItem;
+		private ToolStripMenuItem _LaunchApplicationsToolStripMenuItem;
 		internal virtual Button Button5 {
 			[DebuggerNonUserCode()]
 			get { return _Button5; }
@@ -1164,22 +1164,22 @@ namespace BravaTo
 			}
 		}
 		private ToolStripMenuItem _LaunchGuildWarsToolStripMenuItem;
-		internal virtual ToolStripMenuItem TaunchTeamspeakToolStripMenuItem {
+		internal virtual ToolStripMenuItem LaunchTeamspeakToolStripMenuItem {
 			[DebuggerNonUserCode()]
-			get { return _TaunchTeamspeakToolStripMenuItem; }
+			get { return _LaunchTeamspeakToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
 			set {
-				if (_TaunchTeamspeakToolStripMenuItem != null) {
-					_TaunchTeamspeakToolStripMenuItem.Click -= TaunchTeamspeakToolStripMenuItem_Click;
+				if (_LaunchTeamspeakToolStripMenuItem != null) {
+					_LaunchTeamspeakToolStripMenuItem.Click -= LaunchTeamspeakToolStripMenuItem_Click;
 				}
-				_TaunchTeamspeakToolStripMenuItem = value;
-				if (_TaunchTeamspeakToolStripMenuItem != null) {
-					_TaunchTeamspeakToolStripMenuItem.Click += TaunchTeamspeakToolStripMenuItem_Click;
+				_LaunchTeamspeakToolStripMenuItem = value;
+				if (_LaunchTeamspeakToolStripMenuItem != null) {
+					_LaunchTeamspeakToolStripMenuItem.Click += LaunchTeamspeakToolStripMenuItem_Click;
 				}
 			}
 		}
-		private ToolStripMenuItem _TaunchTeamspeakToolStripMenuItem;
+		private ToolStripMenuItem _LaunchTeamspeakToolStripMenuItem;
 		internal virtual ToolStripMenuItem LaunchGWFreaksToolStripMenuItem {
 			[DebuggerNonUserCode()]
 			get { return _LaunchGWFreaksToolStripMenuItem; }
@@ -2014,8 +2014,8 @@ namespace BravaTo
 			}
 
 			if (File.Exists("C:\\Program Files\\Teamspeak2_RC2\\TeamSpeak.exe")) {
-				TaunchTeamspeakToolStripMenuItem.Enabled = true;
-				TaunchTeamspeakToolStripMenuItem.Visible = true;
+				LaunchTeamspeakToolStripMenuItem.Enabled = true;
+				LaunchTeamspeakToolStripMenuItem.Visible = true;
 			}
 
 			if (File.Exists("C:\\Program Files\\GWFreaks\\GWFreaks.exe")) {
@@ -2070,7 +2070,7 @@ namespace BravaTo
 			}
 		}
 
-		private void TaunchTeamspeakToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+		private void LaunchTeamspeakToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
 
 			if (!File.Exists("C:\\teamspeak.guild_manager.txt")) {

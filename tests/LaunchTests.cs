@@ -49,7 +49,7 @@ namespace BravaTo.Tests
 			File.WriteAllText("C:\\Program Files\\Teamspeak2_RC2\\TeamSpeak.exe", "");
 			File.WriteAllText("C:\\teamspeak.guild_manager.txt", Ui.Stub("program.sh") + "\r\n");
 			Form1 main = Ui.StartForm1();
-			main.TaunchTeamspeakToolStripMenuItem.PerformClick();
+			main.LaunchTeamspeakToolStripMenuItem.PerformClick();
 			Assert.Equal(Ui.Stub("program.sh"), Ui.WaitForLog(Path.Combine(folder, "program-stub.log")));
 			Assert.Null(Ui.Open<Form4>());
 			main.Close();

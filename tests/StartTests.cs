@@ -11,7 +11,7 @@ namespace BravaTo.Tests
 			Ui.NewWorkFolder();
 			Form1 main = Ui.StartForm1();
 			Assert.NotNull(Ui.Open<Form2>());
-			Assert.False(main.TaunchTeamspeakToolStripMenuItem.Available);
+			Assert.False(main.LaunchTeamspeakToolStripMenuItem.Available);
 			Assert.False(main.LaunchGWFreaksToolStripMenuItem.Available);
 			main.Close();
 		}
@@ -25,7 +25,7 @@ namespace BravaTo.Tests
 			File.WriteAllText("C:\\Program Files\\GWFreaks\\GWFreaks.exe", "");
 			Form1 main = Ui.StartForm1();
 			Assert.Null(Ui.Open<Form2>());
-			Assert.True(main.TaunchTeamspeakToolStripMenuItem.Available && main.TaunchTeamspeakToolStripMenuItem.Enabled);
+			Assert.True(main.LaunchTeamspeakToolStripMenuItem.Available && main.LaunchTeamspeakToolStripMenuItem.Enabled);
 			Assert.True(main.LaunchGWFreaksToolStripMenuItem.Available && main.LaunchGWFreaksToolStripMenuItem.Enabled);
 			main.Close();
 		}

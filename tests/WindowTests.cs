@@ -29,7 +29,7 @@ namespace BravaTo.Tests
 			Ui.NewWorkFolder();
 			File.WriteAllText("C:\\Program Files\\Teamspeak2_RC2\\TeamSpeak.exe", "");
 			Form1 main = Ui.StartForm1();
-			main.TaunchTeamspeakToolStripMenuItem.PerformClick();
+			main.LaunchTeamspeakToolStripMenuItem.PerformClick();
 			Form4 setup = Ui.Open<Form4>();
 			Assert.Equal("C:\\Program Files\\Teamspeak2_RC2\\TeamSpeak.exe", setup.TeamspeakPathTextBox.Text);
 			setup.TeamspeakPathTextBox.Text = "/opt/teamspeak/TeamSpeak";

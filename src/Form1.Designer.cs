@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Runtime.CompilerServices;
@@ -159,7 +157,7 @@ namespace BravaTo
 			//Label1
 			//
 			this.Label1.BackColor = System.Drawing.Color.Black;
-			this.Label1.Font = new System.Drawing.Font("Times New Roman", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.Label1.Font = new System.Drawing.Font("Times New Roman", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.Label1.ForeColor = System.Drawing.Color.White;
 			this.Label1.Location = new System.Drawing.Point(0, 24);
 			this.Label1.Name = "Label1";
@@ -881,7 +879,7 @@ namespace BravaTo
 			//Label2
 			//
 			this.Label2.BackColor = System.Drawing.Color.FromArgb(192, 0, 0);
-			this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.Label2.ForeColor = System.Drawing.Color.DarkBlue;
 			this.Label2.Location = new System.Drawing.Point(0, 45);
 			this.Label2.Name = "Label2";
@@ -1995,10 +1993,9 @@ namespace BravaTo
 
 		public string GetWebPage(string URL)
 		{
-			StreamReader Reader = default(StreamReader);
 			HttpWebRequest WReq = (HttpWebRequest)WebRequest.Create(URL);
 			using (HttpWebResponse WResp = (HttpWebResponse)WReq.GetResponse()) {
-				Reader = new StreamReader(WResp.GetResponseStream());
+				StreamReader Reader = new StreamReader(WResp.GetResponseStream());
 				string Result = Reader.ReadToEnd();
 				Reader.Close();
 				WResp.Close();
@@ -2083,8 +2080,7 @@ namespace BravaTo
 
 					teamspeakexe = Reader.ReadLine();
 
-					string src = teamspeakexe;
-					Process.Start(src);
+					Process.Start(teamspeakexe);
 
 				}
 			}
